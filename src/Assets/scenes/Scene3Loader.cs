@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class Scene3Loader : MonoBehaviour
+{
+    private void timer()
+    {
+        SceneManager.LoadScene("scene3");
+    }
+    
+    // Start is called before the first frame update
+    void Start()
+    {
+        Invoke("timer", 7);
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}
